@@ -16,9 +16,9 @@ namespace TalraRo
 
         private void SubscriptionOnIsAgree()
         {
-            FormToolPanel simulator =
+            FormToolPanel toolPanel =
                 Application.OpenForms["FormToolPanel"] as FormToolPanel;
-            this.IsAgree += simulator.IsAgree;
+            this.IsAgree += toolPanel.IsAgree;
         }
 
         private void CallIsAgree()
