@@ -46,9 +46,7 @@ namespace TalraRo
 
             lb_warnMessageTitle.Text = ConfigHandle.GetConfigValue("WARN_MESSAGE_TITLE");
 
-            String message = ConfigHandle.GetConfigValue("WARN_MESSAGE_CONTENT");
-            
-            lb_warnMessage.Text = message.Replace("*n", "\n");
+            lb_warnMessage.Text = ConfigHandle.GetConfigValue("WARN_MESSAGE_CONTENT").Replace("*n", "\n");
 
             isDisagreeFlag = true;
         }
