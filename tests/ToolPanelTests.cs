@@ -65,7 +65,7 @@ namespace TalraRo.Tests
                 if (dialog == null) return;
                 timer.Stop();
                 read(dialog);
-                ((Button)dialog.Controls["bt_close"]).PerformClick();
+                Click(dialog, "bt_close");
             };
             timer.Start();
             return timer;
